@@ -1,0 +1,39 @@
+using BepInEx;
+using HarmonyLib;
+using OtherLoader;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+
+namespace SymeVex.Deimos
+{
+    [BepInDependency("SymeVex.OtherLoader", "2.1.1")]
+    [BepInPlugin("SymeVex.Deimos", "Deimos", "1.0.0")]
+    public partial class DeimosPlugin : BaseUnityPlugin
+    {
+        static DeimosPlugin()
+        {
+            // Resolved once per type load, before any instance exists, so LoadAssets can rely on
+            // it.
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        public DeimosPlugin()
+        { }
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        void LoadAssets()
+        {
+            // Harmony.
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Deimos");
+
+            // The plugin folder is passed as the load root, so the bundle named "deimos" must ship
+            // beside this DLL; the empty strings leave the other load-order slots unused.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Deimos", "", "", "deimos", "");
+        }
+    }
+}
