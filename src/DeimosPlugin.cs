@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -11,6 +12,10 @@ namespace SymeVex.Deimos
     [BepInPlugin("SymeVex.Deimos", "Deimos", "1.0.0")]
     public partial class DeimosPlugin : BaseUnityPlugin
     {
+        internal static readonly string BasePath;
+
+        internal new static ManualLogSource Logger;
+
         static DeimosPlugin()
         {
             // Resolved once per type load, before any instance exists, so LoadAssets can rely on

@@ -1,0 +1,3 @@
+#:project ../src/Deimos.csproj
+// Does BepInEx's part.
+new SymeVex.Deimos.DeimosPlugin();
