@@ -23,8 +23,6 @@ namespace SymeVex.Deimos
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
-        public DeimosPlugin()
-        { }
         private void Awake()
         {
             Logger = base.Logger;
